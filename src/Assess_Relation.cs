@@ -4,12 +4,13 @@ using SqlSugar;
 namespace Zalvirio.Infer.Core.ZalvirioBaseData
 {
     /// <summary>
-    /// Unlike the other assessment tables, this constructor does not set Id. It stays Guid.Empty
-    /// unless the caller assigns one, so two unassigned inserts would collide on the key.
+    /// Like the other assessment tables, this constructor makes a new Guid Id, so two rows inserted
+    /// without assigning one do not collide on the key.
     /// </summary>
     [SugarTable("Assess_Relation")]
     public class Assess_Relation {
         public Assess_Relation(){
+            this.Id = Guid.NewGuid();
             this.CreatTime = DateTime.Now;
             this.CreateUser = Convert.ToInt32("0");
             this.UpdateTime = DateTime.Now;

@@ -20,12 +20,11 @@ namespace Zalvirio.Infer.Core.Tests
             Guid[] keys =
             {
                 scale.Id, title.Id, item.Id, prompt.Id, promptRelation.Id, new Assess_Department().Id, interpretation.Id,
-                details.Id, new Assess_Table().Id,
+                details.Id, new Assess_Table().Id, new Assess_Relation().Id, new Assess_Relation().Id,
             };
 
             Assert.DoesNotContain(Guid.Empty, keys);
             Assert.Equal(keys.Length, new HashSet<Guid>(keys).Count);
-            Assert.Equal(Guid.Empty, new Assess_Relation().Id);
 
             NewRecord.AssertReadyToInsert(() => new Assess_Table(), "Name", "Introduce", "Description");
             NewRecord.AssertReadyToInsert(() => new Assess_Relation(), "TableName");
